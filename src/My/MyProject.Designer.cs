@@ -1,0 +1,36 @@
+namespace RalviDor.My
+{
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
+    [global::Microsoft.VisualBasic.CompilerServices.StandardModuleAttribute()]
+    sealed class MyProject
+    {
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+        internal sealed class ThreadSafeObjectProvider<T>
+            where T : new()
+        {
+            [global::System.ThreadStaticAttribute()]
+            static T m_ThreadStaticValue;
+
+            internal T GetInstance
+            {
+                [global::System.Diagnostics.DebuggerHidden()]
+                get
+                {
+                    if ((m_ThreadStaticValue == null))
+                    {
+                        m_ThreadStaticValue = new T();
+                    }
+                    return m_ThreadStaticValue;
+                }
+            }
+
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerHidden()]
+            public ThreadSafeObjectProvider()
+            {
+            }
+        }
+    }
+}
