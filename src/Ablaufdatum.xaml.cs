@@ -24,12 +24,12 @@ namespace RalviDor
         {
             this.AblaufErgebnisUnsichtbar();
             // The calendar shows no dates before the moment the window loads.
-            this.datAblaufdatum.DisplayDateStart = new System.DateTime?(Microsoft.VisualBasic.DateAndTime.Now);
+            this.datAblaufdatum.DisplayDateStart = Microsoft.VisualBasic.DateAndTime.Now;
             // The default expiry is 14 days ahead. For example, opening the window on the 1st
             // preselects the 15th.
             this.datAblaufdatum.DisplayDate = Microsoft.VisualBasic.DateAndTime.DateAdd(Microsoft.VisualBasic.DateInterval.Day, 14, Microsoft.VisualBasic.DateAndTime.Now);
             // SelectedDate mirrors the default, so a date exists even if the user never picks one.
-            this.datAblaufdatum.SelectedDate = new System.DateTime?(this.datAblaufdatum.DisplayDate);
+            this.datAblaufdatum.SelectedDate = this.datAblaufdatum.DisplayDate;
             this.txtAblaufSerNr.Focus();
         }
         
