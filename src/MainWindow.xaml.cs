@@ -34,9 +34,7 @@ namespace RalviDor
             // the application keeps running.
             if (RalviDor_HilfsFunktionen.AblaufDatumHelfer.PW(this.txtPW.Password))
             {
-                Ablaufdatum x;
-                x = new Ablaufdatum();
-                x.Show();
+                new Ablaufdatum().Show();
                 this.Close();
             }
             else
