@@ -81,28 +81,28 @@ namespace RalviDor
         
         private void btnAblaufdatum_Click(object sender, RoutedEventArgs e)
         {
-            string str;
-            string text;
+            string fehlermeldung;
+            string nummer;
             // An old code is hidden first so that it does not stay on screen after a rejected
             // serial.
             this.AblaufErgebnisUnsichtbar();
             // A non-empty return value is an error message; null or empty means the serial is
             // valid.
-            str = RalviDor_HilfsFunktionen.AblaufDatumHelfer.SerienNummerGueltig(this.txtAblaufSerNr.Text);
-            if (!string.IsNullOrEmpty(str))
+            fehlermeldung = RalviDor_HilfsFunktionen.AblaufDatumHelfer.SerienNummerGueltig(this.txtAblaufSerNr.Text);
+            if (!string.IsNullOrEmpty(fehlermeldung))
             {
-                System.Windows.MessageBox.Show(str, "Seriennummmer ungültig", MessageBoxButton.OK);
+                System.Windows.MessageBox.Show(fehlermeldung, "Seriennummmer ungültig", MessageBoxButton.OK);
                 this.txtAblaufSerNr.SelectAll();
                 this.txtAblaufSerNr.Focus();
                 return;
             }
             // The date is passed even when the checkbox is off; the checkbox state is passed
             // alongside it.
-            text = RalviDor_HilfsFunktionen.AblaufDatumHelfer.AblaufDatumRechnen(this.chkAblaufDatum.IsChecked.Value, this.datAblaufdatum.SelectedDate.Value, this.txtAblaufSerNr.Text);
+            nummer = RalviDor_HilfsFunktionen.AblaufDatumHelfer.AblaufDatumRechnen(this.chkAblaufDatum.IsChecked.Value, this.datAblaufdatum.SelectedDate.Value, this.txtAblaufSerNr.Text);
             // An empty result leaves the panel hidden.
-            if (!string.IsNullOrEmpty(text))
+            if (!string.IsNullOrEmpty(nummer))
             {
-                this.labNummer.Content = text;
+                this.labNummer.Content = nummer;
                 this.AblaufErgebnisSichtbar();
             }
         }
